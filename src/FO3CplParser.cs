@@ -39,7 +39,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
 
     public override ITree Parse()
     {
-        // the delegate reports the errors of its own rules
+        // hand the trace destination on, so that the errors of the delegate's rules are reported too
         this.gCPLImportParser.TraceDestination = this.TraceDestination;
         return this.gCPLImportParser.Parse();
     }
