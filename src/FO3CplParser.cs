@@ -115,7 +115,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -123,7 +123,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -176,7 +176,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -184,7 +184,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{

@@ -150,7 +150,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -158,7 +158,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -283,7 +283,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -291,7 +291,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -416,7 +416,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -424,7 +424,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -478,7 +478,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -486,7 +486,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -540,7 +540,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -548,7 +548,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -602,7 +602,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -610,7 +610,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
@@ -664,7 +664,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
 
         }
@@ -672,7 +672,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
     	{
             ReportError(ex);
             Recover(input,ex);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), ex);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), ex);
         }
         finally 
     	{
