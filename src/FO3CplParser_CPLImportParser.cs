@@ -80,8 +80,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
         this.gParent = gFO3CplParser;
         this.gFO3CplParser = gFO3CplParser;
         
-        ITreeAdaptor treeAdaptor = null;
-        TreeAdaptor = treeAdaptor ?? new CommonTreeAdaptor();
+        TreeAdaptor = new CommonTreeAdaptor();
     }
 
     #region Properties
