@@ -57,8 +57,6 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
 
         CommonTree root_0 = null;
 
-        IToken LB1 = null;
-        IToken RB3 = null;
         AstParserRuleReturnScope<CommonTree, IToken> factor2 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
         try 
@@ -99,11 +97,11 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
                     break;
                 case LB:
                     // LB ! expr RB !
-                    LB1=(IToken)this.Match(input,LB,Follow._LB_in_factor60); 
+                    this.Match(input,LB,Follow._LB_in_factor60); 
                     this.PushFollow(Follow._expr_in_factor63);
                     factor2 = this.gCPLImportParser.expr();
                     this.PopFollow();
-                    RB3=(IToken)this.Match(input,RB,Follow._RB_in_factor65); 
+                    this.Match(input,RB,Follow._RB_in_factor65); 
                     break;
                 default:
                     NoViableAltException nvae = new NoViableAltException("", 1, 0, input);

@@ -126,7 +126,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
 
         CommonTree root_0 = null;
 
-        IToken EOF3 = null;
         AstParserRuleReturnScope<CommonTree, IToken> expr2 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
         try 
@@ -142,7 +141,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
 
             	adaptor.AddChild(root_0, expr2.Tree);
 
-            	EOF3=(IToken)this.Match(input,EOF,Follow._EOF_in_stmt76); 
+            	this.Match(input,EOF,Follow._EOF_in_stmt76); 
 
             }
 
@@ -195,7 +194,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
 
             	// AST REWRITE
             	retval.Tree = root_0;
-            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (CommonTree)adaptor.Nil();
             	// -> term
@@ -251,7 +249,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	// AST REWRITE
                     	retval.Tree = root_0;
                     	RewriteRuleSubtreeStream stream_firstTerm = new RewriteRuleSubtreeStream(adaptor, "rule a", firstTerm!=null ? firstTerm.Tree : null);
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                     	root_0 = (CommonTree)adaptor.Nil();
                     	// -> ^( OR $a ( term )+ )
@@ -328,7 +325,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
 
             	// AST REWRITE
             	retval.Tree = root_0;
-            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (CommonTree)adaptor.Nil();
             	// -> factor
@@ -384,7 +380,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	// AST REWRITE
                     	retval.Tree = root_0;
                     	RewriteRuleSubtreeStream stream_firstFactor = new RewriteRuleSubtreeStream(adaptor, "rule a", firstFactor!=null ? firstFactor.Tree : null);
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                     	root_0 = (CommonTree)adaptor.Nil();
                     	// -> ^( AND $a ( factor )+ )
