@@ -104,8 +104,7 @@ public class FO3CplParser : Nexus.Client.Util.Antlr.AntlrParserBase
                     this.Match(input,RB,Follow._RB_in_factor65); 
                     break;
                 default:
-                    NoViableAltException nvae = new NoViableAltException("", 1, 0, input);
-                    throw nvae;
+                    throw new NoViableAltException("", 1, 0, input);
             }
 
             adaptor.AddChild(root_0, factor2.Tree);

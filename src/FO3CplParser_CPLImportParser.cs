@@ -240,8 +240,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	        if (cnt1 >= 1)
                     	            break;
 
-                    	        EarlyExitException eee1 = new EarlyExitException( 1, input );
-                    	        throw eee1;
+                    	        throw new EarlyExitException( 1, input );
                     	    }
                     	    cnt1++;
                     	}
@@ -371,8 +370,7 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	        if (cnt3 >= 1)
                     	            break;
 
-                    	        EarlyExitException eee3 = new EarlyExitException( 3, input );
-                    	        throw eee3;
+                    	        throw new EarlyExitException( 3, input );
                     	    }
                     	    cnt3++;
                     	}
