@@ -193,7 +193,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             	stream_term.Add(firstTerm.Tree);
 
             	// AST REWRITE
-            	retval.Tree = root_0;
 
             	root_0 = (CommonTree)adaptor.Nil();
             	// -> term
@@ -246,7 +245,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	}
 
                     	// AST REWRITE
-                    	retval.Tree = root_0;
                     	RewriteRuleSubtreeStream stream_firstTerm = new RewriteRuleSubtreeStream(adaptor, "rule a", firstTerm!=null ? firstTerm.Tree : null);
 
                     	root_0 = (CommonTree)adaptor.Nil();
@@ -323,7 +321,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
             	stream_factor.Add(firstFactor.Tree);
 
             	// AST REWRITE
-            	retval.Tree = root_0;
 
             	root_0 = (CommonTree)adaptor.Nil();
             	// -> factor
@@ -376,7 +373,6 @@ public class FO3CplParser_CPLImportParser : Nexus.Client.Util.Antlr.AntlrParserB
                     	}
 
                     	// AST REWRITE
-                    	retval.Tree = root_0;
                     	RewriteRuleSubtreeStream stream_firstFactor = new RewriteRuleSubtreeStream(adaptor, "rule a", firstFactor!=null ? firstFactor.Tree : null);
 
                     	root_0 = (CommonTree)adaptor.Nil();
